@@ -8,7 +8,7 @@ namespace Tabel_52
     /// </summary>
     public class Tabel_C1
     {
-        private int _kolom;
+        public int _kolom;
         private decimal _stroom;
         private int _kernmateriaal;
         /// <summary>

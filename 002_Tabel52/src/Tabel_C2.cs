@@ -5,7 +5,7 @@ namespace Tabel_52
     public class Tabel_C2
     {
         //        variabelen
-        int _kolom;
+        public int _kolom;
         decimal _stroom;
         int _kernmateriaal;
         /// <summary>

@@ -7,7 +7,7 @@ namespace Tabel_52
     /// </summary>
     public class Tabel_C3
     {
-        int _kolom;
+        public int _kolom;
         decimal _stroom;
         int _kernmateriaal;
 

@@ -15,7 +15,7 @@ namespace Tabel_52
         /// overlap, because a second call would overwrite the inputs of the first before its result
         /// is read.
         /// </summary>
-        private int _kolom;
+        public int _kolom;
         private decimal _stroom;
         private int _kernmateriaal;
 

@@ -6,7 +6,7 @@ namespace Tabel_52
     /// </summary>
     public class Tabel_C5
     {
-        private int _kolom;
+        public int _kolom;
         private decimal _stroom;
         private int _spanning;
 

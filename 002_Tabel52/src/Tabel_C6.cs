@@ -14,7 +14,7 @@ namespace Tabel_52
         /// Holds the kolom of the current call. It is set only by berekenen, so tabel must never be
         /// called before these three fields are filled.
         /// </summary>
-        private int _kolom;
+        public int _kolom;
         private decimal _stroom;
         private int _spanning;
 

@@ -21,7 +21,7 @@ namespace Tabel_52
         /// Set only by berekenen before tabel runs. tabel reads these fields, not the method
         /// parameters.
         /// </summary>
-        private int _kolom;
+        public int _kolom;
         private decimal _stroom;
         private int _spanning;
 

@@ -7,7 +7,7 @@ namespace Tabel_52
     /// </summary>
     public class Tabel_C8
     {
-        private int _kolom;
+        public int _kolom;
         private decimal _stroom;
         private int _spanning;
 
