@@ -116,13 +116,13 @@ namespace Kabelberekenen_2
             {
                 if (_rij == 5)
                 {
-                    tabel_52_C6.berekenen(_kolom, _stroom, _spanning);
+                    kerndoorsnede = tabel_52_C6.berekenen(_kolom, _stroom, _spanning);
                     kolom = tabel_52_C6._kolom;
                     tabel = "52-C6 ";
                 }
                 else if (_rij == 7 || _rij == 8 || _rij == 9)
                 {
-                    tabel_52_C8.berekenen(_kolom, _stroom, _spanning);
+                    kerndoorsnede = tabel_52_C8.berekenen(_kolom, _stroom, _spanning);
                     kolom = tabel_52_C8._kolom;
                     tabel = "52-C8 ";
                 }
