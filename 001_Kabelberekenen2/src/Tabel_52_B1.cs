@@ -55,6 +55,9 @@ namespace Kabelberekenen_2
             _rij = rij;
             _kolom = kolom;
             _kernmateriaal = kernmateriaal;
+            // As above, a column without a table shows dashes and no size from the previous call.
+            tabel = "-----------------";
+            kerndoorsnede = "onbekend, verkeerde kolom";
 
             tabel1();
             return kerndoorsnede;

@@ -2,7 +2,7 @@ namespace Kabelberekenen_2
 {
     /// <summary>
     /// Looks up a grouping percentage by count and laying method. The result is kept in a field
-    /// between calls, so an instance's answer can depend on its earlier calls when no row matches.
+    /// and set to 1 at each call, so a count or method with no row gives 1.
     /// </summary>
     class Tabel_52_E1
     {
@@ -50,8 +50,7 @@ namespace Kabelberekenen_2
         private int _manier_gelegd;
 
         /// <summary>
-        /// Returned unchanged when no branch matches: 1 before any match, otherwise the last
-        /// matched percentage.
+        /// Returned as 1 when no branch matches.
         /// </summary>
         private decimal waarde = 1;
 
@@ -61,6 +60,7 @@ namespace Kabelberekenen_2
             // Inputs are stored in fields because tabel() reads them instead of taking parameters.
             _aantal_aders = Aantal_aders;
             _manier_gelegd = manier_gelegd;
+            waarde = 1;
 
             tabel();
 

@@ -12,16 +12,15 @@ namespace Tabel_52
         private decimal _stroom;
         private int _kernmateriaal;
         /// <summary>
-        /// Carries the result from tabel() to the return in berekenen. It is never cleared, so its
-        /// value survives from one call to the next.
+        /// Carries the result from tabel() to the return in berekenen. berekenen sets it to
+        /// "onbekend" before each lookup.
         /// </summary>
         private string kerndoorsnede;
 
         /// <summary>
         /// Returns one of the size strings or the over-range notice. When kolom is outside 1 to 6,
-        /// or kernmateriaal is neither 1 nor 2, no branch assigns the result. The call then returns
-        /// whatever an earlier call on this instance left, or null on a fresh instance. No input is
-        /// checked or rejected here.
+        /// or kernmateriaal is neither 1 nor 2, no branch assigns the result, and the call returns
+        /// "onbekend". No input is checked or rejected here.
         /// </summary>
         public string berekenen(int kolom, decimal stroom, int kernmateriaal)
         {
@@ -30,6 +29,7 @@ namespace Tabel_52
             _kolom = kolom;
             _stroom = stroom;
             _kernmateriaal = kernmateriaal;
+            kerndoorsnede = "onbekend";
             tabel();
             // The size text uses a comma as decimal separator, as in "1,5 mm2" and "2,5 mm2". Code
             // that parses it must not expect a point.
@@ -46,7 +46,7 @@ namespace Tabel_52
         private void tabel()
         {
             // Material 1 covers sizes from 1,5 to 300 mm2. Any material value other than 1 or 2
-            // skips both branches and leaves the result as it was.
+            // skips both branches and leaves the result "onbekend".
             if (_kernmateriaal == 1)
             {
                 // Column 1 example: 1950 gives "2,5 mm2" because the bound is inclusive. 1950.01

@@ -9,8 +9,8 @@ namespace Tabel_52
         decimal _stroom;
         int _kernmateriaal;
         /// <summary>
-        /// The result is kept in a field rather than a local, so it lives on between calls. Any
-        /// input that matches no table row returns the previous answer instead of a fresh one.
+        /// The result is kept in a field rather than a local. Any input that matches no table row
+        /// returns "onbekend".
         /// </summary>
         string kerndoorsnede;
 
@@ -23,12 +23,13 @@ namespace Tabel_52
             _kolom = kolom;
             _stroom = stroom;
             _kernmateriaal = kernmateriaal;
+            kerndoorsnede = "onbekend";
             // tabel() must run after the three fields above are set, because it reads only the
             // fields and not the parameters.
             tabel();
             // This is either a size string such as "4 mm2", the text "onbekend, Stroom te groot"
-            // when the current exceeds the largest row, or a stale or null value when kolom or
-            // kernmateriaal matched nothing.
+            // when the current exceeds the largest row, or "onbekend" when kolom or kernmateriaal
+            // matched nothing.
             return kerndoorsnede;
         }
 
@@ -36,8 +37,7 @@ namespace Tabel_52
         void tabel()
         {
             // Only kernmateriaal 1 and 2 are handled. For any other value no branch runs, so
-            // kerndoorsnede keeps whatever an earlier call on this instance left in it, or null if
-            // there was no earlier call.
+            // kerndoorsnede stays "onbekend".
             if (_kernmateriaal == 1)
             {
                 // Columns 1 to 3 of kernmateriaal 1 use else-if chains without a return. After a
@@ -950,7 +950,7 @@ namespace Tabel_52
                     return;
                 }
                 // This is the last column handled. A kolom outside 1 to 6 leaves kerndoorsnede
-                // unchanged for both kernmateriaal values.
+                // "onbekend" for both kernmateriaal values.
                 if (_kolom == 6)
                 {
 

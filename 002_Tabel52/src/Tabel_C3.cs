@@ -12,9 +12,8 @@ namespace Tabel_52
         int _kernmateriaal;
 
         /// <summary>
-        /// Holds the result of the last lookup. It is only assigned when both the material and the
-        /// column match a branch in tabel(). An unmatched combination therefore leaves whatever an
-        /// earlier call stored, or null if nothing has matched yet on this instance.
+        /// Holds the result of the last lookup. tabel() only assigns it when both the material and
+        /// the column match a branch, so an unmatched combination leaves "onbekend".
         /// </summary>
         string kerndoorsnede;
 
@@ -22,8 +21,7 @@ namespace Tabel_52
         /// Returns the cross-section as display text, for example "2,5 mm2", with a decimal comma.
         /// If the current is above the last row of the chosen column it returns "onbekend, Stroom
         /// te groot". kernmateriaal must be 1 (copper) or 2 (aluminium) and kolom 1 to 6. Any other
-        /// value does not throw and returns the previous result or null, so callers cannot tell a
-        /// bad selector from a real answer.
+        /// value does not throw and returns "onbekend".
         /// </summary>
         public string berekenen(int kolom, decimal stroom, int kernmateriaal)
         {
@@ -32,7 +30,8 @@ namespace Tabel_52
             _kolom = kolom;
             _stroom = stroom;
             _kernmateriaal = kernmateriaal;
-            // tabel() has to run before the return; it is the only place kerndoorsnede is set.
+            kerndoorsnede = "onbekend";
+            // tabel() has to run before the return; it is the only place the answer is set.
             tabel();
             return kerndoorsnede;
         }

@@ -20,14 +20,14 @@ namespace Tabel_52
         private int _kernmateriaal;
 
         /// <summary>
-        /// This field is never reset between calls. If tabel matches no branch, berekenen returns
-        /// whatever the previous call left here, or null on a fresh instance.
+        /// berekenen sets this field to "onbekend" before each lookup. If tabel matches no branch,
+        /// berekenen returns that text.
         /// </summary>
         private string kerndoorsnede;
 
         /// <summary>
         /// kolom selects column 1 to 6 and kernmateriaal selects material code 1 or 2. Any other
-        /// value of either leaves the result unassigned by this call. stroom is compared as given
+        /// value of either leaves the result "onbekend". stroom is compared as given
         /// against the bounds below, with no rounding or unit conversion.
         /// </summary>
         public string berekenen(int kolom, decimal stroom, int kernmateriaal)
@@ -37,6 +37,7 @@ namespace Tabel_52
             _kolom = kolom;
             _stroom = stroom;
             _kernmateriaal = kernmateriaal;
+            kerndoorsnede = "onbekend";
             tabel();
             // The result is either a size such as "16 mm2" or the notice text for a current above
             // the column's last bound. No exception marks the overflow case, so the text itself

@@ -11,9 +11,8 @@ namespace Tabel_52
         private int _spanning;
 
         /// <summary>
-        /// As in Tabel_C4, this field is not cleared between calls. A voltage other than 500 or
-        /// 750, or a column outside 1 to 3, returns the previous call's text, or null on a fresh
-        /// instance.
+        /// As in Tabel_C4, berekenen sets this field to "onbekend" before each lookup. A voltage
+        /// other than 500 or 750, or a column outside 1 to 3, returns that text.
         /// </summary>
         private string kerndoorsnede;
 
@@ -27,6 +26,7 @@ namespace Tabel_52
             _kolom = kolom;
             _stroom = stroom;
             _spanning = spanning;
+            kerndoorsnede = "onbekend";
             tabel();
             return kerndoorsnede;
         }

@@ -19,9 +19,9 @@ namespace Tabel_52
         private int _spanning;
 
         /// <summary>
-        /// This result field is not reset between calls. If the spanning is not 500 or 750, or the
-        /// kolom has no block, tabel assigns nothing and berekenen returns the previous call's
-        /// answer, or null on the very first call.
+        /// berekenen sets this result field to "onbekend" before each lookup. If the spanning is
+        /// not 500 or 750, or the kolom has no block, tabel assigns nothing and berekenen returns
+        /// that text.
         /// </summary>
         private string kerndoorsnede;
 
@@ -35,6 +35,7 @@ namespace Tabel_52
             _kolom = kolom;
             _stroom = stroom;
             _spanning = spanning;
+            kerndoorsnede = "onbekend";
             // tabel writes its answer into kerndoorsnede as a side effect. That is why the return
             // on the next line has to come after this call.
             tabel();
@@ -50,12 +51,12 @@ namespace Tabel_52
         {
 
             // Only the exact values 500 and 750 are recognised. Any other spanning, such as 400 or
-            // 0, matches no branch and leaves kerndoorsnede unchanged.
+            // 0, matches no branch and leaves kerndoorsnede "onbekend".
             if (_spanning == 500)
             {
                 // The kolom blocks are separate ifs rather than else-ifs. Because _kolom holds a
                 // single value, at most one block runs. A kolom outside 1 to 3 falls through
-                // without assigning anything.
+                // without assigning anything, which leaves "onbekend".
                 if (_kolom == 1)
                 {
                     // The thresholds rise from top to bottom and each test uses <=, so the first

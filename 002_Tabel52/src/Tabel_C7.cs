@@ -26,9 +26,8 @@ namespace Tabel_52
         private int _spanning;
 
         /// <summary>
-        /// This field keeps its value across calls. A spanning other than 500 or 750, or a kolom
-        /// other than 1 to 5, leaves it untouched, so berekenen then returns the earlier result, or
-        /// null if nothing was ever assigned.
+        /// berekenen sets this field to "onbekend" before each lookup. A spanning other than 500 or
+        /// 750, or a kolom other than 1 to 5, leaves it so, and berekenen returns that text.
         /// </summary>
         private string kerndoorsnede;
 
@@ -42,8 +41,9 @@ namespace Tabel_52
             _kolom = kolom;
             _stroom = stroom;
             _spanning = spanning;
+            kerndoorsnede = "onbekend";
             // The answer is produced as a side effect on kerndoorsnede. Moving the return above
-            // this call would return stale or null text.
+            // this call would return "onbekend".
             tabel();
             // The returned text uses a comma as the decimal separator ("1,5 mm2"), or it is the
             // too-large message. It is not a numeric value.

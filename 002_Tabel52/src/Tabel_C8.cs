@@ -12,16 +12,15 @@ namespace Tabel_52
         private int _spanning;
 
         /// <summary>
-        /// This field holds the result and is never cleared between calls. If a later call matches
-        /// no voltage or column, it returns the text from the previous call, or null if nothing has
-        /// been set yet.
+        /// This field holds the result. berekenen sets it to "onbekend" before each lookup, so a
+        /// call that matches no voltage or column returns that text.
         /// </summary>
         private string kerndoorsnede;
 
 
         /// <summary>
         /// The column is only acted on for 1 to 5 and the voltage only for exactly 500 or 750. Any
-        /// other value leaves the result untouched rather than raising an error.
+        /// other value leaves the result "onbekend" rather than raising an error.
         /// </summary>
         public string berekenen(int kolom, decimal stroom, int spanning)
         {
@@ -31,8 +30,9 @@ namespace Tabel_52
             _kolom = kolom;
             _stroom = stroom;
             _spanning = spanning;
+            kerndoorsnede = "onbekend";
             
-            // tabel must run before the field is read, since the field is only filled as a side
+            // tabel must run before the field is read, since the answer is only filled in as a side
             // effect of that call.
             tabel(); return kerndoorsnede; }
 

@@ -90,6 +90,18 @@ namespace Kabelberekenen2.Tests
             Zet("Kernmateriaal", 2);
             Berekenen();
             Assert.Equal("10 mm2", Label("Kerndoorsnede"));
+
+            // Column 5 has no table for an ordinary cable, and 52-C1 has no column for method 7.
+            Zet("Kolom", 5);
+            Berekenen();
+            Assert.Equal("onbekend, verkeerde kolom", Label("Kerndoorsnede"));
+            Assert.Equal("-----------------", Label("Tabel"));
+
+            Zet("Kolom", 1);
+            Zet("Installatiemethode", 7);
+            Berekenen();
+            Assert.Equal("onbekend", Label("Kerndoorsnede"));
+            Assert.Equal("52-C1 ", Label("Tabel"));
         }
 
         [Fact]
@@ -174,6 +186,10 @@ namespace Kabelberekenen2.Tests
             Assert.Equal("80", Label("Groeperingsfactor"));
             Assert.Equal("20", Label("GecorrigeerdeStroom"));
             Assert.Equal("4 mm2", Label("Kerndoorsnede"));
+
+            Zet("Aantal", 10);
+            Berekenen();
+            Assert.Equal("1", Label("Groeperingsfactor"));
         }
     }
 }

@@ -1,3 +1,4 @@
+using System;
 using Kabelberekenen_2;
 using Tabel_52;
 using Xunit;
@@ -80,13 +81,25 @@ namespace Kabelberekenen2.Tests
         }
 
         [Fact]
-        public void TabelE1_KeepsItsEarlierValueForACountItDoesNotList()
+        public void TabelC7AndC8_AColumnOrVoltageTheyDoNotHave_GiveOnbekend()
+        {
+            foreach (var berekenen in new Func<int, decimal, int, string>[] { new Tabel_C7().berekenen, new Tabel_C8().berekenen })
+            {
+                Assert.Equal("1,5 mm2", berekenen(1, 1000, 500));
+                Assert.Equal("onbekend", berekenen(6, 1000, 500));
+                Assert.Equal("1,5 mm2", berekenen(1, 1000, 750));
+                Assert.Equal("onbekend", berekenen(1, 1000, 400));
+            }
+        }
+
+        [Fact]
+        public void TabelE1_ACountOrMethodItDoesNotListGivesOne()
         {
             var tabel = new Tabel_52_E1();
+            Assert.Equal(68m, tabel.berekenen(4, 3));
             Assert.Equal(1m, tabel.berekenen(10, 3));
             Assert.Equal(68m, tabel.berekenen(4, 3));
-            Assert.Equal(68m, tabel.berekenen(10, 3));
-            Assert.Equal(68m, tabel.berekenen(2.5m, 1));
+            Assert.Equal(1m, tabel.berekenen(4, 6));
         }
     }
 }
