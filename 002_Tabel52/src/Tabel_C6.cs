@@ -64,15 +64,15 @@ namespace Tabel_52
                     // 500 V, kolom 1, stroom 3000: it is above 2800 and at most 3800, so the
                     // answer is "2,5 mm2". Exactly 2800 still gives "1,5 mm2". Zero or negative
                     // stroom also lands here.
-                    if (_stroom <= (decimal)2800)
+                    if (_stroom <= 2800)
                     {
                         kerndoorsnede = "1,5 mm2";
                     }
-                    else if (_stroom <= (decimal)3800)
+                    else if (_stroom <= 3800)
                     {
                         kerndoorsnede = "2,5 mm2";
                     }
-                    else if (_stroom <= (decimal)5100)
+                    else if (_stroom <= 5100)
                     {
                         kerndoorsnede = "4 mm2";
                     }
@@ -87,15 +87,15 @@ namespace Tabel_52
                 // for 1,5 mm2. The same stroom can therefore need a larger section here.
                 if (_kolom == 2)
                 {
-                    if (_stroom <= (decimal)2400)
+                    if (_stroom <= 2400)
                     {
                         kerndoorsnede = "1,5 mm2";
                     }
-                    else if (_stroom <= (decimal)3300)
+                    else if (_stroom <= 3300)
                     {
                         kerndoorsnede = "2,5 mm2";
                     }
-                    else if (_stroom <= (decimal)4400)
+                    else if (_stroom <= 4400)
                     {
                         kerndoorsnede = "4 mm2";
                     }
@@ -108,15 +108,15 @@ namespace Tabel_52
                 // mm2" here and in kolom 1, but "2,5 mm2" in kolom 2.
                 if (_kolom == 3)
                 {
-                    if (_stroom <= (decimal)2700)
+                    if (_stroom <= 2700)
                     {
                         kerndoorsnede = "1,5 mm2";
                     }
-                    else if (_stroom <= (decimal)3600)
+                    else if (_stroom <= 3600)
                     {
                         kerndoorsnede = "2,5 mm2";
                     }
-                    else if (_stroom <= (decimal)4700)
+                    else if (_stroom <= 4700)
                     {
                         kerndoorsnede = "4 mm2";
                     }
@@ -134,63 +134,63 @@ namespace Tabel_52
                 {
                     // Same first-match rule as at 500 V. For example, stroom 9000 passes 7000 and
                     // stops at 9600, giving "10 mm2".
-                    if (_stroom <= (decimal)3100)
+                    if (_stroom <= 3100)
                     {
                         kerndoorsnede = "1,5 mm2";
                     }
-                    else if (_stroom <= (decimal)4200)
+                    else if (_stroom <= 4200)
                     {
                         kerndoorsnede = "2,5 mm2";
                     }
-                    else if (_stroom <= (decimal)5500)
+                    else if (_stroom <= 5500)
                     {
                         kerndoorsnede = "4 mm2";
                     }
-                    else if (_stroom <= (decimal)7000)
+                    else if (_stroom <= 7000)
                     {
                         kerndoorsnede = "6 mm2";
                     }
-                    else if (_stroom <= (decimal)9600)
+                    else if (_stroom <= 9600)
                     {
                         kerndoorsnede = "10 mm2";
                     }
-                    else if (_stroom <= (decimal)12700)
+                    else if (_stroom <= 12700)
                     {
                         kerndoorsnede = "16 mm2";
                     }
-                    else if (_stroom <= (decimal)16600)
+                    else if (_stroom <= 16600)
                     {
                         kerndoorsnede = "25 mm2";
                     }
-                    else if (_stroom <= (decimal)20300)
+                    else if (_stroom <= 20300)
                     {
                         kerndoorsnede = "35 mm2";
                     }
-                    else if (_stroom <= (decimal)25100)
+                    else if (_stroom <= 25100)
                     {
                         kerndoorsnede = "50 mm2";
                     }
-                    else if (_stroom <= (decimal)30700)
+                    else if (_stroom <= 30700)
                     {
                         kerndoorsnede = "70 mm2";
                     }
-                    else if (_stroom <= (decimal)36900)
+                    else if (_stroom <= 36900)
                     {
                         kerndoorsnede = "95 mm2";
                     }
-                    else if (_stroom <= (decimal)42400)
+                    else if (_stroom <= 42400)
                     {
                         kerndoorsnede = "120 mm2";
                     }
-                    else if (_stroom <= (decimal)48500)
+                    else if (_stroom <= 48500)
                     {
                         kerndoorsnede = "150 mm2";
                     }
-                    else if (_stroom <= (decimal)55000)
+                    else if (_stroom <= 55000)
                     {
                         kerndoorsnede = "185 mm2";
                     }
-                    else if (_stroom <= (decimal)64300)
+                    else if (_stroom <= 64300)
                     {
                         // 64300 is the largest limit in this kolom. Everything above it falls to
                         // the too-large text below.
@@ -205,63 +205,63 @@ namespace Tabel_52
                 }
                 if (_kolom == 2)
                 {
-                    if (_stroom <= (decimal)2600)
+                    if (_stroom <= 2600)
                     {
                         kerndoorsnede = "1,5 mm2";
                     }
-                    else if (_stroom <= (decimal)3500)
+                    else if (_stroom <= 3500)
                     {
                         kerndoorsnede = "2,5 mm2";
                     }
-                    else if (_stroom <= (decimal)4700)
+                    else if (_stroom <= 4700)
                     {
                         kerndoorsnede = "4 mm2";
                     }
-                    else if (_stroom <= (decimal)5900)
+                    else if (_stroom <= 5900)
                     {
                         kerndoorsnede = "6 mm2";
                     }
-                    else if (_stroom <= (decimal)8100)
+                    else if (_stroom <= 8100)
                     {
                         kerndoorsnede = "10 mm2";
                     }
-                    else if (_stroom <= (decimal)10700)
+                    else if (_stroom <= 10700)
                     {
                         kerndoorsnede = "16 mm2";
                     }
-                    else if (_stroom <= (decimal)14000)
+                    else if (_stroom <= 14000)
                     {
                         kerndoorsnede = "25 mm2";
                     }
-                    else if (_stroom <= (decimal)17100)
+                    else if (_stroom <= 17100)
                     {
                         kerndoorsnede = "35 mm2";
                     }
-                    else if (_stroom <= (decimal)21200)
+                    else if (_stroom <= 21200)
                     {
                         kerndoorsnede = "50 mm2";
                     }
-                    else if (_stroom <= (decimal)26000)
+                    else if (_stroom <= 26000)
                     {
                         kerndoorsnede = "70 mm2";
                     }
-                    else if (_stroom <= (decimal)31200)
+                    else if (_stroom <= 31200)
                     {
                         kerndoorsnede = "95 mm2";
                     }
-                    else if (_stroom <= (decimal)35900)
+                    else if (_stroom <= 35900)
                     {
                         kerndoorsnede = "120 mm2";
                     }
-                    else if (_stroom <= (decimal)41000)
+                    else if (_stroom <= 41000)
                     {
                         kerndoorsnede = "150 mm2";
                     }
-                    else if (_stroom <= (decimal)46500)
+                    else if (_stroom <= 46500)
                     {
                         kerndoorsnede = "185 mm2";
                     }
-                    else if (_stroom <= (decimal)54400)
+                    else if (_stroom <= 54400)
                     {
                         kerndoorsnede = "240 mm2";
                     }
@@ -272,63 +272,63 @@ namespace Tabel_52
                 }
                 if (_kolom == 3)
                 {
-                    if (_stroom <= (decimal)3000)
+                    if (_stroom <= 3000)
                     {
                         kerndoorsnede = "1,5 mm2";
                     }
-                    else if (_stroom <= (decimal)4100)
+                    else if (_stroom <= 4100)
                     {
                         kerndoorsnede = "2,5 mm2";
                     }
-                    else if (_stroom <= (decimal)5300)
+                    else if (_stroom <= 5300)
                     {
                         kerndoorsnede = "4 mm2";
                     }
-                    else if (_stroom <= (decimal)6700)
+                    else if (_stroom <= 6700)
                     {
                         kerndoorsnede = "6 mm2";
                     }
-                    else if (_stroom <= (decimal)9100)
+                    else if (_stroom <= 9100)
                     {
                         kerndoorsnede = "10 mm2";
                     }
-                    else if (_stroom <= (decimal)11900)
+                    else if (_stroom <= 11900)
                     {
                         kerndoorsnede = "16 mm2";
                     }
-                    else if (_stroom <= (decimal)15400)
+                    else if (_stroom <= 15400)
                     {
                         kerndoorsnede = "25 mm2";
                     }
-                    else if (_stroom <= (decimal)18700)
+                    else if (_stroom <= 18700)
                     {
                         kerndoorsnede = "35 mm2";
                     }
-                    else if (_stroom <= (decimal)23000)
+                    else if (_stroom <= 23000)
                     {
                         kerndoorsnede = "50 mm2";
                     }
-                    else if (_stroom <= (decimal)28000)
+                    else if (_stroom <= 28000)
                     {
                         kerndoorsnede = "70 mm2";
                     }
-                    else if (_stroom <= (decimal)33400)
+                    else if (_stroom <= 33400)
                     {
                         kerndoorsnede = "95 mm2";
                     }
-                    else if (_stroom <= (decimal)38300)
+                    else if (_stroom <= 38300)
                     {
                         kerndoorsnede = "120 mm2";
                     }
-                    else if (_stroom <= (decimal)43500)
+                    else if (_stroom <= 43500)
                     {
                         kerndoorsnede = "150 mm2";
                     }
-                    else if (_stroom <= (decimal)49200)
+                    else if (_stroom <= 49200)
                     {
                         kerndoorsnede = "185 mm2";
                     }
-                    else if (_stroom <= (decimal)57200)
+                    else if (_stroom <= 57200)
                     {
                         kerndoorsnede = "240 mm2";
                     }

@@ -67,15 +67,15 @@ namespace Tabel_52
                     // section wins. For example, 500 V, kolom 1, stroom 3000: it is above 2500 and
                     // at most 3300, so the answer is "2,5 mm2". Exactly 2500 gives "1,5 mm2". Zero
                     // or negative stroom also gives "1,5 mm2".
-                    if (_stroom <= (decimal)2500)
+                    if (_stroom <= 2500)
                     {
                         kerndoorsnede = "1,5 mm2";
                     }
-                    else if (_stroom <= (decimal)3300)
+                    else if (_stroom <= 3300)
                     {
                         kerndoorsnede = "2,5 mm2";
                     }
-                    else if (_stroom <= (decimal)4400)
+                    else if (_stroom <= 4400)
                     {
                         kerndoorsnede = "4 mm2";
                     }
@@ -88,15 +88,15 @@ namespace Tabel_52
                 }
                 if (_kolom == 2)
                 {
-                    if (_stroom <= (decimal)2100)
+                    if (_stroom <= 2100)
                     {
                         kerndoorsnede = "1,5 mm2";
                     }
-                    else if (_stroom <= (decimal)2800)
+                    else if (_stroom <= 2800)
                     {
                         kerndoorsnede = "2,5 mm2";
                     }
-                    else if (_stroom <= (decimal)3700)
+                    else if (_stroom <= 3700)
                     {
                         kerndoorsnede = "4 mm2";
                     }
@@ -107,15 +107,15 @@ namespace Tabel_52
                 }
                 if (_kolom == 3)
                 {
-                    if (_stroom <= (decimal)2300)
+                    if (_stroom <= 2300)
                     {
                         kerndoorsnede = "1,5 mm2";
                     }
-                    else if (_stroom <= (decimal)3100)
+                    else if (_stroom <= 3100)
                     {
                         kerndoorsnede = "2,5 mm2";
                     }
-                    else if (_stroom <= (decimal)4100)
+                    else if (_stroom <= 4100)
                     {
                         kerndoorsnede = "4 mm2";
                     }
@@ -128,15 +128,15 @@ namespace Tabel_52
                 // Stroom 2550 therefore gives "1,5 mm2" here but "2,5 mm2" in kolom 1.
                 if (_kolom == 4)
                 {
-                    if (_stroom <= (decimal)2600)
+                    if (_stroom <= 2600)
                     {
                         kerndoorsnede = "1,5 mm2";
                     }
-                    else if (_stroom <= (decimal)3400)
+                    else if (_stroom <= 3400)
                     {
                         kerndoorsnede = "2,5 mm2";
                     }
-                    else if (_stroom <= (decimal)4500)
+                    else if (_stroom <= 4500)
                     {
                         kerndoorsnede = "4 mm2";
                     }
@@ -149,15 +149,15 @@ namespace Tabel_52
                 // is the only place where stroom 5000 at 500 V still yields a section.
                 if (_kolom == 5)
                 {
-                    if (_stroom <= (decimal)2900)
+                    if (_stroom <= 2900)
                     {
                         kerndoorsnede = "1,5 mm2";
                     }
-                    else if (_stroom <= (decimal)3900)
+                    else if (_stroom <= 3900)
                     {
                         kerndoorsnede = "2,5 mm2";
                     }
-                    else if (_stroom <= (decimal)5100)
+                    else if (_stroom <= 5100)
                     {
                         kerndoorsnede = "4 mm2";
                     }
@@ -175,63 +175,63 @@ namespace Tabel_52
                 {
                     // Same first-match rule. For example, stroom 15000 in kolom 1 passes 14200 and
                     // stops at 17400, giving "35 mm2".
-                    if (_stroom <= (decimal)2600)
+                    if (_stroom <= 2600)
                     {
                         kerndoorsnede = "1,5 mm2";
                     }
-                    else if (_stroom <= (decimal)3600)
+                    else if (_stroom <= 3600)
                     {
                         kerndoorsnede = "2,5 mm2";
                     }
-                    else if (_stroom <= (decimal)4700)
+                    else if (_stroom <= 4700)
                     {
                         kerndoorsnede = "4 mm2";
                     }
-                    else if (_stroom <= (decimal)6000)
+                    else if (_stroom <= 6000)
                     {
                         kerndoorsnede = "6 mm2";
                     }
-                    else if (_stroom <= (decimal)8200)
+                    else if (_stroom <= 8200)
                     {
                         kerndoorsnede = "10 mm2";
                     }
-                    else if (_stroom <= (decimal)10900)
+                    else if (_stroom <= 10900)
                     {
                         kerndoorsnede = "16 mm2";
                     }
-                    else if (_stroom <= (decimal)14200)
+                    else if (_stroom <= 14200)
                     {
                         kerndoorsnede = "25 mm2";
                     }
-                    else if (_stroom <= (decimal)17400)
+                    else if (_stroom <= 17400)
                     {
                         kerndoorsnede = "35 mm2";
                     }
-                    else if (_stroom <= (decimal)21500)
+                    else if (_stroom <= 21500)
                     {
                         kerndoorsnede = "50 mm2";
                     }
-                    else if (_stroom <= (decimal)26400)
+                    else if (_stroom <= 26400)
                     {
                         kerndoorsnede = "70 mm2";
                     }
-                    else if (_stroom <= (decimal)31700)
+                    else if (_stroom <= 31700)
                     {
                         kerndoorsnede = "95 mm2";
                     }
-                    else if (_stroom <= (decimal)36400)
+                    else if (_stroom <= 36400)
                     {
                         kerndoorsnede = "120 mm2";
                     }
-                    else if (_stroom <= (decimal)41600)
+                    else if (_stroom <= 41600)
                     {
                         kerndoorsnede = "150 mm2";
                     }
-                    else if (_stroom <= (decimal)47200)
+                    else if (_stroom <= 47200)
                     {
                         kerndoorsnede = "185 mm2";
                     }
-                    else if (_stroom <= (decimal)55200)
+                    else if (_stroom <= 55200)
                     {
                         // 55200 is the top limit for kolom 1 at 750 V. Above it the too-large text
                         // is returned.
@@ -246,63 +246,63 @@ namespace Tabel_52
                 }
                 if (_kolom == 2)
                 {
-                    if (_stroom <= (decimal)2200)
+                    if (_stroom <= 2200)
                     {
                         kerndoorsnede = "1,5 mm2";
                     }
-                    else if (_stroom <= (decimal)3000)
+                    else if (_stroom <= 3000)
                     {
                         kerndoorsnede = "2,5 mm2";
                     }
-                    else if (_stroom <= (decimal)4000)
+                    else if (_stroom <= 4000)
                     {
                         kerndoorsnede = "4 mm2";
                     }
-                    else if (_stroom <= (decimal)5100)
+                    else if (_stroom <= 5100)
                     {
                         kerndoorsnede = "6 mm2";
                     }
-                    else if (_stroom <= (decimal)6900)
+                    else if (_stroom <= 6900)
                     {
                         kerndoorsnede = "10 mm2";
                     }
-                    else if (_stroom <= (decimal)9200)
+                    else if (_stroom <= 9200)
                     {
                         kerndoorsnede = "16 mm2";
                     }
-                    else if (_stroom <= (decimal)12000)
+                    else if (_stroom <= 12000)
                     {
                         kerndoorsnede = "25 mm2";
                     }
-                    else if (_stroom <= (decimal)14700)
+                    else if (_stroom <= 14700)
                     {
                         kerndoorsnede = "35 mm2";
                     }
-                    else if (_stroom <= (decimal)18200)
+                    else if (_stroom <= 18200)
                     {
                         kerndoorsnede = "50 mm2";
                     }
-                    else if (_stroom <= (decimal)22300)
+                    else if (_stroom <= 22300)
                     {
                         kerndoorsnede = "70 mm2";
                     }
-                    else if (_stroom <= (decimal)26700)
+                    else if (_stroom <= 26700)
                     {
                         kerndoorsnede = "95 mm2";
                     }
-                    else if (_stroom <= (decimal)30800)
+                    else if (_stroom <= 30800)
                     {
                         kerndoorsnede = "120 mm2";
                     }
-                    else if (_stroom <= (decimal)35200)
+                    else if (_stroom <= 35200)
                     {
                         kerndoorsnede = "150 mm2";
                     }
-                    else if (_stroom <= (decimal)39900)
+                    else if (_stroom <= 39900)
                     {
                         kerndoorsnede = "185 mm2";
                     }
-                    else if (_stroom <= (decimal)46600)
+                    else if (_stroom <= 46600)
                     {
                         kerndoorsnede = "240 mm2";
                     }
@@ -313,63 +313,63 @@ namespace Tabel_52
                 }
                 if (_kolom == 3)
                 {
-                    if (_stroom <= (decimal)2600)
+                    if (_stroom <= 2600)
                     {
                         kerndoorsnede = "1,5 mm2";
                     }
-                    else if (_stroom <= (decimal)3400)
+                    else if (_stroom <= 3400)
                     {
                         kerndoorsnede = "2,5 mm2";
                     }
-                    else if (_stroom <= (decimal)4500)
+                    else if (_stroom <= 4500)
                     {
                         kerndoorsnede = "4 mm2";
                     }
-                    else if (_stroom <= (decimal)5700)
+                    else if (_stroom <= 5700)
                     {
                         kerndoorsnede = "6 mm2";
                     }
-                    else if (_stroom <= (decimal)7700)
+                    else if (_stroom <= 7700)
                     {
                         kerndoorsnede = "10 mm2";
                     }
-                    else if (_stroom <= (decimal)10200)
+                    else if (_stroom <= 10200)
                     {
                         kerndoorsnede = "16 mm2";
                     }
-                    else if (_stroom <= (decimal)13200)
+                    else if (_stroom <= 13200)
                     {
                         kerndoorsnede = "25 mm2";
                     }
-                    else if (_stroom <= (decimal)16100)
+                    else if (_stroom <= 16100)
                     {
                         kerndoorsnede = "35 mm2";
                     }
-                    else if (_stroom <= (decimal)19800)
+                    else if (_stroom <= 19800)
                     {
                         kerndoorsnede = "50 mm2";
                     }
-                    else if (_stroom <= (decimal)24100)
+                    else if (_stroom <= 24100)
                     {
                         kerndoorsnede = "70 mm2";
                     }
-                    else if (_stroom <= (decimal)28900)
+                    else if (_stroom <= 28900)
                     {
                         kerndoorsnede = "95 mm2";
                     }
-                    else if (_stroom <= (decimal)33100)
+                    else if (_stroom <= 33100)
                     {
                         kerndoorsnede = "120 mm2";
                     }
-                    else if (_stroom <= (decimal)37700)
+                    else if (_stroom <= 37700)
                     {
                         kerndoorsnede = "150 mm2";
                     }
-                    else if (_stroom <= (decimal)42600)
+                    else if (_stroom <= 42600)
                     {
                         kerndoorsnede = "185 mm2";
                     }
-                    else if (_stroom <= (decimal)49600)
+                    else if (_stroom <= 49600)
                     {
                         kerndoorsnede = "240 mm2";
                     }
@@ -380,63 +380,63 @@ namespace Tabel_52
                 }
                 if (_kolom == 4)
                 {
-                    if (_stroom <= (decimal)2800)
+                    if (_stroom <= 2800)
                     {
                         kerndoorsnede = "1,5 mm2";
                     }
-                    else if (_stroom <= (decimal)3700)
+                    else if (_stroom <= 3700)
                     {
                         kerndoorsnede = "2,5 mm2";
                     }
-                    else if (_stroom <= (decimal)4900)
+                    else if (_stroom <= 4900)
                     {
                         kerndoorsnede = "4 mm2";
                     }
-                    else if (_stroom <= (decimal)6200)
+                    else if (_stroom <= 6200)
                     {
                         kerndoorsnede = "6 mm2";
                     }
-                    else if (_stroom <= (decimal)8400)
+                    else if (_stroom <= 8400)
                     {
                         kerndoorsnede = "10 mm2";
                     }
-                    else if (_stroom <= (decimal)11000)
+                    else if (_stroom <= 11000)
                     {
                         kerndoorsnede = "16 mm2";
                     }
-                    else if (_stroom <= (decimal)14200)
+                    else if (_stroom <= 14200)
                     {
                         kerndoorsnede = "25 mm2";
                     }
-                    else if (_stroom <= (decimal)17300)
+                    else if (_stroom <= 17300)
                     {
                         kerndoorsnede = "35 mm2";
                     }
-                    else if (_stroom <= (decimal)21300)
+                    else if (_stroom <= 21300)
                     {
                         kerndoorsnede = "50 mm2";
                     }
-                    else if (_stroom <= (decimal)25900)
+                    else if (_stroom <= 25900)
                     {
                         kerndoorsnede = "70 mm2";
                     }
-                    else if (_stroom <= (decimal)30900)
+                    else if (_stroom <= 30900)
                     {
                         kerndoorsnede = "95 mm2";
                     }
-                    else if (_stroom <= (decimal)35300)
+                    else if (_stroom <= 35300)
                     {
                         kerndoorsnede = "120 mm2";
                     }
-                    else if (_stroom <= (decimal)40000)
+                    else if (_stroom <= 40000)
                     {
                         kerndoorsnede = "150 mm2";
                     }
-                    else if (_stroom <= (decimal)44600)
+                    else if (_stroom <= 44600)
                     {
                         kerndoorsnede = "185 mm2";
                     }
-                    else if (_stroom <= (decimal)49700)
+                    else if (_stroom <= 49700)
                     {
                         kerndoorsnede = "240 mm2";
                     }
@@ -451,63 +451,63 @@ namespace Tabel_52
                 {
                     // For example, stroom 4300 exactly gives "2,5 mm2" because the test is <=,
                     // while 4301 gives "4 mm2".
-                    if (_stroom <= (decimal)3200)
+                    if (_stroom <= 3200)
                     {
                         kerndoorsnede = "1,5 mm2";
                     }
-                    else if (_stroom <= (decimal)4300)
+                    else if (_stroom <= 4300)
                     {
                         kerndoorsnede = "2,5 mm2";
                     }
-                    else if (_stroom <= (decimal)5600)
+                    else if (_stroom <= 5600)
                     {
                         kerndoorsnede = "4 mm2";
                     }
-                    else if (_stroom <= (decimal)7100)
+                    else if (_stroom <= 7100)
                     {
                         kerndoorsnede = "6 mm2";
                     }
-                    else if (_stroom <= (decimal)9500)
+                    else if (_stroom <= 9500)
                     {
                         kerndoorsnede = "10 mm2";
                     }
-                    else if (_stroom <= (decimal)12500)
+                    else if (_stroom <= 12500)
                     {
                         kerndoorsnede = "16 mm2";
                     }
-                    else if (_stroom <= (decimal)16200)
+                    else if (_stroom <= 16200)
                     {
                         kerndoorsnede = "25 mm2";
                     }
-                    else if (_stroom <= (decimal)19700)
+                    else if (_stroom <= 19700)
                     {
                         kerndoorsnede = "35 mm2";
                     }
-                    else if (_stroom <= (decimal)24200)
+                    else if (_stroom <= 24200)
                     {
                         kerndoorsnede = "50 mm2";
                     }
-                    else if (_stroom <= (decimal)29400)
+                    else if (_stroom <= 29400)
                     {
                         kerndoorsnede = "70 mm2";
                     }
-                    else if (_stroom <= (decimal)35100)
+                    else if (_stroom <= 35100)
                     {
                         kerndoorsnede = "95 mm2";
                     }
-                    else if (_stroom <= (decimal)40200)
+                    else if (_stroom <= 40200)
                     {
                         kerndoorsnede = "120 mm2";
                     }
-                    else if (_stroom <= (decimal)45400)
+                    else if (_stroom <= 45400)
                     {
                         kerndoorsnede = "150 mm2";
                     }
-                    else if (_stroom <= (decimal)50700)
+                    else if (_stroom <= 50700)
                     {
                         kerndoorsnede = "185 mm2";
                     }
-                    else if (_stroom <= (decimal)56500)
+                    else if (_stroom <= 56500)
                     {
                         kerndoorsnede = "240 mm2";
                     }
