@@ -8,7 +8,7 @@ namespace Kabelberekenen_2
     {
         private decimal _temperatuur;
         private int _isolatie;
-        private decimal _stroom;
+        private decimal _factor;
         private int _aanraakbaar;
 
         /// <summary>
@@ -20,12 +20,12 @@ namespace Kabelberekenen_2
             _temperatuur = temperatuur;
             _isolatie = isolatie;
             tabel();
-            // _stroom is still 0 only when no band has matched since the instance was created, for
+            // _factor is still 0 only when no band has matched since the instance was created, for
             // example with an insulation code outside 1 to 3. It is then reported as 1, the same
             // value used above the highest band.
-            if (_stroom == 0)
-                _stroom = 1;
-            return _stroom;
+            if (_factor == 0)
+                _factor = 1;
+            return _factor;
         }
 
         public decimal berekenen(decimal temperatuur, int isolatie, int aanraakbaar)
@@ -35,9 +35,9 @@ namespace Kabelberekenen_2
             _aanraakbaar = aanraakbaar;
             tabel();
             // This is the same zero guard as in the two-argument overload.
-            if (_stroom == 0)
-                _stroom = 1;
-            return _stroom;
+            if (_factor == 0)
+                _factor = 1;
+            return _factor;
         }
 
         private void tabel()
@@ -47,66 +47,66 @@ namespace Kabelberekenen_2
                 // Upper bounds are inclusive: 30 °C gives 100 and 31 °C gives 94. Above 60 °C the
                 // result is 1.
                 if (_temperatuur <= 10)
-                    _stroom = 122;
+                    _factor = 122;
                 else if (_temperatuur <= 15)
-                    _stroom = 117;
+                    _factor = 117;
                 else if (_temperatuur <= 20)
-                    _stroom = 112;
+                    _factor = 112;
                 else if (_temperatuur <= 25)
-                    _stroom = 106;
+                    _factor = 106;
                 else if (_temperatuur <= 30)
-                    _stroom = 100;
+                    _factor = 100;
                 else if (_temperatuur <= 35)
-                    _stroom = 94;
+                    _factor = 94;
                 else if (_temperatuur <= 40)
-                    _stroom = 87;
+                    _factor = 87;
                 else if (_temperatuur <= 45)
-                    _stroom = 79;
+                    _factor = 79;
                 else if (_temperatuur <= 50)
-                    _stroom = 71;
+                    _factor = 71;
                 else if (_temperatuur <= 55)
-                    _stroom = 61;
+                    _factor = 61;
                 else if (_temperatuur <= 60)
-                    _stroom = 50;
+                    _factor = 50;
                 else
-                    _stroom = 1;
+                    _factor = 1;
             }
             else if (_isolatie == 2)
             {
                 // Insulation 2 continues to 80 °C. For example, 62 °C falls in the 65 band and
                 // gives 65.
                 if (_temperatuur <= 10)
-                    _stroom = 115;
+                    _factor = 115;
                 else if (_temperatuur <= 15)
-                    _stroom = 112;
+                    _factor = 112;
                 else if (_temperatuur <= 20)
-                    _stroom = 108;
+                    _factor = 108;
                 else if (_temperatuur <= 25)
-                    _stroom = 104;
+                    _factor = 104;
                 else if (_temperatuur <= 30)
-                    _stroom = 100;
+                    _factor = 100;
                 else if (_temperatuur <= 35)
-                    _stroom = 96;
+                    _factor = 96;
                 else if (_temperatuur <= 40)
-                    _stroom = 91;
+                    _factor = 91;
                 else if (_temperatuur <= 45)
-                    _stroom = 87;
+                    _factor = 87;
                 else if (_temperatuur <= 50)
-                    _stroom = 82;
+                    _factor = 82;
                 else if (_temperatuur <= 55)
-                    _stroom = 76;
+                    _factor = 76;
                 else if (_temperatuur <= 60)
-                    _stroom = 71;
+                    _factor = 71;
                 else if (_temperatuur <= 65)
-                    _stroom = 65;
+                    _factor = 65;
                 else if (_temperatuur <= 70)
-                    _stroom = 58;
+                    _factor = 58;
                 else if (_temperatuur <= 75)
-                    _stroom = 50;
+                    _factor = 50;
                 else if (_temperatuur <= 80)
-                    _stroom = 41;
+                    _factor = 41;
                 else
-                    _stroom = 1;
+                    _factor = 1;
             }
             else if (_isolatie == 3)
             {
@@ -115,72 +115,72 @@ namespace Kabelberekenen_2
                 if (_aanraakbaar == 1)
                 {
                     if (_temperatuur <= 10)
-                        _stroom = 126;
+                        _factor = 126;
                     else if (_temperatuur <= 15)
-                        _stroom = 120;
+                        _factor = 120;
                     else if (_temperatuur <= 20)
-                        _stroom = 114;
+                        _factor = 114;
                     else if (_temperatuur <= 25)
-                        _stroom = 107;
+                        _factor = 107;
                     else if (_temperatuur <= 30)
-                        _stroom = 100;
+                        _factor = 100;
                     else if (_temperatuur <= 35)
-                        _stroom = 93;
+                        _factor = 93;
                     else if (_temperatuur <= 40)
-                        _stroom = 85;
+                        _factor = 85;
                     else if (_temperatuur <= 45)
-                        _stroom = 78;
+                        _factor = 78;
                     else if (_temperatuur <= 50)
-                        _stroom = 67;
+                        _factor = 67;
                     else if (_temperatuur <= 55)
-                        _stroom = 57;
+                        _factor = 57;
                     else if (_temperatuur <= 60)
-                        _stroom = 45;
+                        _factor = 45;
                     else
-                        _stroom = 1;
+                        _factor = 1;
                 }
                 else if (_aanraakbaar == 0)
                 {
                     // For example, 70 °C gives 65 when the surface cannot be touched. The same
                     // temperature on a touchable surface is past 60 °C and gives 1.
                     if (_temperatuur <= 10)
-                        _stroom = 114;
+                        _factor = 114;
                     else if (_temperatuur <= 15)
-                        _stroom = 111;
+                        _factor = 111;
                     else if (_temperatuur <= 20)
-                        _stroom = 107;
+                        _factor = 107;
                     else if (_temperatuur <= 25)
-                        _stroom = 104;
+                        _factor = 104;
                     else if (_temperatuur <= 30)
-                        _stroom = 100;
+                        _factor = 100;
                     else if (_temperatuur <= 35)
-                        _stroom = 96;
+                        _factor = 96;
                     else if (_temperatuur <= 40)
-                        _stroom = 92;
+                        _factor = 92;
                     else if (_temperatuur <= 45)
-                        _stroom = 88;
+                        _factor = 88;
                     else if (_temperatuur <= 50)
-                        _stroom = 84;
+                        _factor = 84;
                     else if (_temperatuur <= 55)
-                        _stroom = 80;
+                        _factor = 80;
                     else if (_temperatuur <= 60)
-                        _stroom = 75;
+                        _factor = 75;
                     else if (_temperatuur <= 65)
-                        _stroom = 70;
+                        _factor = 70;
                     else if (_temperatuur <= 70)
-                        _stroom = 65;
+                        _factor = 65;
                     else if (_temperatuur <= 75)
-                        _stroom = 60;
+                        _factor = 60;
                     else if (_temperatuur <= 80)
-                        _stroom = 54;
+                        _factor = 54;
                     else if (_temperatuur <= 85)
-                        _stroom = 47;
+                        _factor = 47;
                     else if (_temperatuur <= 90)
-                        _stroom = 40;
+                        _factor = 40;
                     else if (_temperatuur <= 95)
-                        _stroom = 32;
+                        _factor = 32;
                     else
-                        _stroom = 1;
+                        _factor = 1;
                 }
             }
         }

@@ -8,14 +8,14 @@ namespace Kabelberekenen_2
     {
         private int _isolatie;
         private decimal _temperatuur;
-        private decimal _stroom;
+        private decimal _factor;
 
         public decimal berekenen(decimal temperatuur, int isolatie)
         {
             _isolatie = isolatie;
             _temperatuur = temperatuur;
             tabel();
-            return _stroom;
+            return _factor;
         }
 
         private void tabel()
@@ -25,66 +25,66 @@ namespace Kabelberekenen_2
                 // Each band includes its upper bound: 20 °C gives 100, while 20.5 °C falls into
                 // the 25 band and gives 95. Above 60 °C the result is 1, not a table factor.
                 if (_temperatuur <= 10)
-                    _stroom = 110;
+                    _factor = 110;
                 else if (_temperatuur <= 15)
-                    _stroom = 105;
+                    _factor = 105;
                 else if (_temperatuur <= 20)
-                    _stroom = 100;
+                    _factor = 100;
                 else if (_temperatuur <= 25)
-                    _stroom = 95;
+                    _factor = 95;
                 else if (_temperatuur <= 30)
-                    _stroom = 89;
+                    _factor = 89;
                 else if (_temperatuur <= 35)
-                    _stroom = 84;
+                    _factor = 84;
                 else if (_temperatuur <= 40)
-                    _stroom = 77;
+                    _factor = 77;
                 else if (_temperatuur <= 45)
-                    _stroom = 71;
+                    _factor = 71;
                 else if (_temperatuur <= 50)
-                    _stroom = 63;
+                    _factor = 63;
                 else if (_temperatuur <= 55)
-                    _stroom = 55;
+                    _factor = 55;
                 else if (_temperatuur <= 60)
-                    _stroom = 45;
+                    _factor = 45;
                 else
-                    _stroom = 1;
+                    _factor = 1;
             }
             else if (_isolatie == 2)
             {
                 // Insulation 2 runs on to 80 °C with flatter steps. For example, 52 °C gives 71,
                 // and anything above 80 °C gives 1.
                 if (_temperatuur <= 10)
-                    _stroom = 107;
+                    _factor = 107;
                 else if (_temperatuur <= 15)
-                    _stroom = 104;
+                    _factor = 104;
                 else if (_temperatuur <= 20)
-                    _stroom = 100;
+                    _factor = 100;
                 else if (_temperatuur <= 25)
-                    _stroom = 96;
+                    _factor = 96;
                 else if (_temperatuur <= 30)
-                    _stroom = 93;
+                    _factor = 93;
                 else if (_temperatuur <= 35)
-                    _stroom = 89;
+                    _factor = 89;
                 else if (_temperatuur <= 40)
-                    _stroom = 85;
+                    _factor = 85;
                 else if (_temperatuur <= 45)
-                    _stroom = 80;
+                    _factor = 80;
                 else if (_temperatuur <= 50)
-                    _stroom = 76;
+                    _factor = 76;
                 else if (_temperatuur <= 55)
-                    _stroom = 71;
+                    _factor = 71;
                 else if (_temperatuur <= 60)
-                    _stroom = 65;
+                    _factor = 65;
                 else if (_temperatuur <= 65)
-                    _stroom = 60;
+                    _factor = 60;
                 else if (_temperatuur <= 70)
-                    _stroom = 53;
+                    _factor = 53;
                 else if (_temperatuur <= 75)
-                    _stroom = 46;
+                    _factor = 46;
                 else if (_temperatuur <= 80)
-                    _stroom = 38;
+                    _factor = 38;
                 else
-                    _stroom = 1;
+                    _factor = 1;
             }
         }
     }
