@@ -40,7 +40,7 @@ namespace Kabelberekenen_2
             if (_rij == 1 || _rij == 2 || _rij == 3 || _rij == 4 || _rij == 6)
                 kerndoorsnede = "onbekend, verkeerde installatiemethode";
             else
-                tabel2();
+                tabelC5totC8();
             return kerndoorsnede;
         }
 
@@ -59,11 +59,11 @@ namespace Kabelberekenen_2
             tabel = "-----------------";
             kerndoorsnede = "onbekend, verkeerde kolom";
 
-            tabel1();
+            tabelC1totC4();
             return kerndoorsnede;
         }
 
-        private void tabel1()
+        private void tabelC1totC4()
         {
             // Column 2 is served by table C3 and column 3 by table C2. The label always names the
             // table that was actually queried.
@@ -95,7 +95,7 @@ namespace Kabelberekenen_2
             }
         }
 
-        private void tabel2()
+        private void tabelC5totC8()
         {
             // A mantel value of 70 uses C5 or C7, and 105 uses C6 or C8. Row 5 goes to the first
             // table of each pair, and rows 7 to 9 go to the second.
